@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms;
+
+namespace WatermarkInjector
+{
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            // Blocks until the main form closes.
+            Application.Run(new MainForm());
+        }
+    }
+}

@@ -228,7 +228,7 @@ namespace WatermarkInjector
 		    		}
 		    		case WMParameters.HrAlignment.Right:
 		    		{
-		    			I1 = (int)(CurBmp.Width*(1.0-txtpar.HWS)-1.0);
+		    			I1 = (int)(CurBmp.Width*(1.0-txtpar.HWS));
 		    			I2 = CurBmp.Width;
 		    			break;
 		    		}
@@ -250,7 +250,7 @@ namespace WatermarkInjector
 		    		}
 		    		case WMParameters.VrAlignment.Lower:
 		    		{
-		    			J1 = (int)(CurBmp.Height*(1.0-txtpar.VWS)-1.0);
+		    			J1 = (int)(CurBmp.Height*(1.0-txtpar.VWS));
 		    			J2 = CurBmp.Height;
 		    			break;
 		    		}
@@ -403,7 +403,7 @@ namespace WatermarkInjector
 					    		}
 					    		case WMParameters.HrAlignment.Right:
 					    		{
-					    			I1 = (int)(CurBmp.Width*(1.0-wmpar.WS)-1.0);
+					    			I1 = (int)(CurBmp.Width*(1.0-wmpar.WS));
 					    			I2 = CurBmp.Width;
 					    			break;
 					    		}
@@ -425,7 +425,7 @@ namespace WatermarkInjector
 					    		}
 					    		case WMParameters.VrAlignment.Lower:
 					    		{
-					    			J1 = (int)(CurBmp.Height*(1.0-wmpar.WS)-1.0);
+					    			J1 = (int)(CurBmp.Height*(1.0-wmpar.WS));
 					    			J2 = CurBmp.Height;
 					    			break;
 					    		}

@@ -1,0 +1,83 @@
+using System.Drawing;
+using System.IO;
+using Xunit;
+
+namespace WatermarkInjector.Tests
+{
+	public class OperationsTests
+	{
+		static readonly Color Grey = Color.FromArgb(100, 100, 100);
+
+		static string Plain(int width, int height, string name)
+		{
+			string path = Path.Combine(Path.GetTempPath(), "wmi-" + name);
+			using (Bitmap bmp = new Bitmap(width, height))
+			{
+				using (Graphics g = Graphics.FromImage(bmp))
+				{
+					g.Clear(Grey);
+					// The watermark is red on its left half and blue on its right half.
+					if (name == "mark.png")
+					{
+						g.Clear(Color.Red);
+						g.FillRectangle(Brushes.Blue, width / 2, 0, width, height);
+					}
+				}
+				bmp.Save(path);
+			}
+			return path;
+		}
+
+		static void Mix(MainForm form, string layout, string hr, string vr, decimal ws, decimal weight)
+		{
+			UI.Answer(d =>
+			{
+				UI.Get<System.Windows.Forms.TextBox>(d, "pathTextBox").Text = Plain(100, 80, "mark.png");
+				UI.Get<System.Windows.Forms.ComboBox>(d, "layoutComboBox").SelectedItem = layout;
+				UI.Get<System.Windows.Forms.ComboBox>(d, "hrAlignmentComboBox").SelectedItem = hr;
+				UI.Get<System.Windows.Forms.ComboBox>(d, "vrAlignmentComboBox").SelectedItem = vr;
+				UI.Get<System.Windows.Forms.NumericUpDown>(d, "wsNumericUpDown").Value = ws;
+				UI.Get<System.Windows.Forms.NumericUpDown>(d, "trNumericUpDown").Value = weight;
+				((System.Windows.Forms.Button)d.AcceptButton).PerformClick();
+			});
+			UI.Click(form, "Operations", "Mixing Method");
+		}
+
+		[Fact]
+		public void MixingMethodBlendsTheWatermarkWithItsWeight()
+		{
+			using (MainForm form = UI.Open(Plain(320, 240, "plain.png")))
+			{
+				UI.Answer(d => ((System.Windows.Forms.Button)d.CancelButton).PerformClick());
+				UI.Click(form, "Operations", "Mixing Method");
+				Assert.Equal(Grey.ToArgb(), UI.Picture(form).GetPixel(160, 120).ToArgb());
+
+				Mix(form, "Center", "Middle", "Center", 0.5m, 0.3m);
+				// 70% of the container and 30% of the watermark's red half.
+				Assert.Equal(Color.FromArgb(146, 70, 70).ToArgb(), UI.Picture(form).GetPixel(100, 100).ToArgb());
+				Assert.Equal(Grey.ToArgb(), UI.Picture(form).GetPixel(79, 59).ToArgb());
+			}
+		}
+
+		// Each layout puts the watermark's red corner and blue corner at the first two points and
+		// leaves the container at the third (-1: no point is left).
+		[Theory]
+		[InlineData("Stretch", "Middle", "Center", 0.5, 0, 0, 319, 239, -1, -1)]
+		[InlineData("Tile", "Right", "Lower", 0.3, 224, 168, 319, 239, 223, 167)]
+		[InlineData("Tile", "Right", "Lower", 1.0, 0, 0, 319, 239, -1, -1)]
+		[InlineData("Tile", "Left", "Upper", 0.5, 0, 0, 158, 118, 159, 119)]
+		[InlineData("Zoom", "Middle", "Center", 0.5, 10, 0, 308, 239, 9, 0)]
+		public void EachLayoutPutsTheWatermarkWhereItSays(string layout, string hr, string vr, double ws, int redX, int redY, int blueX, int blueY, int outX, int outY)
+		{
+			using (MainForm form = UI.Open(Plain(320, 240, "plain.png")))
+			{
+				Mix(form, layout, hr, vr, (decimal)ws, 1m);
+				Bitmap picture = UI.Picture(form);
+				Assert.Equal(Color.Red.ToArgb(), picture.GetPixel(redX, redY).ToArgb());
+				Assert.Equal(Color.Blue.ToArgb(), picture.GetPixel(blueX, blueY).ToArgb());
+				if (outX >= 0)
+					Assert.Equal(Grey.ToArgb(), picture.GetPixel(outX, outY).ToArgb());
+			}
+		}
+	}
+}

@@ -286,6 +286,10 @@ namespace WatermarkInjector
 			this.cancelButton.TabIndex = 19;
 			this.cancelButton.Text = "Cancel";
 			// 
+			// fontDialog1
+			// 
+			this.fontDialog1.Font = new System.Drawing.Font("Microsoft Sans Serif", 36F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			// 
 			// TextParameters
 			// 
 			this.AcceptButton = this.okButton;

@@ -79,5 +79,59 @@ namespace WatermarkInjector.Tests
 					Assert.Equal(Grey.ToArgb(), picture.GetPixel(outX, outY).ToArgb());
 			}
 		}
+		static int Black(Bitmap picture, Rectangle region, bool inside)
+		{
+			int count = 0;
+			for (int x = 0; x < picture.Width; x++)
+				for (int y = 0; y < picture.Height; y++)
+					if (region.Contains(x, y) == inside && picture.GetPixel(x, y).ToArgb() == Color.Black.ToArgb())
+						count++;
+			return count;
+		}
+
+		static Bitmap AddText(string hr, string vr, decimal size, bool border)
+		{
+			using (MainForm form = UI.Open(Plain(120, 90, "plain.png")))
+			{
+				UI.Answer(d =>
+				{
+					UI.Get<System.Windows.Forms.TextBox>(d, "textTextBox").Text = "WM";
+					UI.Get<System.Windows.Forms.ComboBox>(d, "hrAlignmentComboBox").SelectedItem = hr;
+					UI.Get<System.Windows.Forms.ComboBox>(d, "vrAlignmentComboBox").SelectedItem = vr;
+					UI.Get<System.Windows.Forms.NumericUpDown>(d, "hwsNumericUpDown").Value = size;
+					UI.Get<System.Windows.Forms.NumericUpDown>(d, "vwsNumericUpDown").Value = size;
+					UI.Get<System.Windows.Forms.CheckBox>(d, "borderCheckBox").Checked = border;
+					UI.Get<System.Windows.Forms.NumericUpDown>(d, "trNumericUpDown").Value = 0;
+					((System.Windows.Forms.Button)d.AcceptButton).PerformClick();
+				});
+				UI.Click(form, "Operations", "Add Text");
+				return new Bitmap(UI.Picture(form));
+			}
+		}
+
+		[Fact]
+		public void AddTextDrawsTheTextInTheAlignedRegion()
+		{
+			using (MainForm form = UI.Open(Plain(120, 90, "plain.png")))
+			{
+				UI.Answer(d => ((System.Windows.Forms.Button)d.CancelButton).PerformClick());
+				UI.Click(form, "Operations", "Add Text");
+				Assert.Equal(Grey.ToArgb(), UI.Picture(form).GetPixel(90, 70).ToArgb());
+			}
+			// The default text colour is black, drawn over none of the container (weight 0).
+			Bitmap picture = AddText("Right", "Lower", 0.5m, false);
+			Rectangle region = new Rectangle(60, 45, 60, 45);
+			Assert.True(Black(picture, region, true) > 0);
+			Assert.Equal(0, Black(picture, region, false));
+		}
+
+		// Partly transparent edge pixels take the border colour (black by default) instead of
+		// the container's; the whole container is the region.
+		[Fact]
+		public void BorderColoursTheTextsEdges()
+		{
+			Rectangle all = new Rectangle(0, 0, 120, 90);
+			Assert.True(Black(AddText("Right", "Lower", 1m, true), all, true) > Black(AddText("Right", "Lower", 1m, false), all, true));
+		}
 	}
 }

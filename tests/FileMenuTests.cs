@@ -49,7 +49,7 @@ namespace WatermarkInjector.Tests
 		[InlineData(".png", new byte[] { 0x89, 0x50, 0x4E, 0x47 })]
 		[InlineData(".jpg", new byte[] { 0xFF, 0xD8, 0xFF })]
 		[InlineData(".gif", new byte[] { 0x47, 0x49, 0x46 })]
-		[InlineData(".bmp", new byte[] { 0x42, 0x4D })]
+		[InlineData(".tif", new byte[] { 0x42, 0x4D })]
 		public void SaveWritesTheFormatOfTheTypedExtension(string ext, byte[] header)
 		{
 			string path = Path.Combine(Path.GetTempPath(), "wmi-saved" + ext);

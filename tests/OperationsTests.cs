@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.IO;
+using System.Windows.Forms;
 using Xunit;
 
 namespace WatermarkInjector.Tests
@@ -28,17 +29,27 @@ namespace WatermarkInjector.Tests
 			return path;
 		}
 
+		static void CancelLeavesThePicture(string item)
+		{
+			using (MainForm form = UI.Open(Plain(120, 90, "plain.png")))
+			{
+				UI.Answer(d => ((Button)d.CancelButton).PerformClick());
+				UI.Click(form, "Operations", item);
+				Assert.Equal(Grey.ToArgb(), UI.Picture(form).GetPixel(90, 70).ToArgb());
+			}
+		}
+
 		static void Mix(MainForm form, string layout, string hr, string vr, decimal ws, decimal weight)
 		{
 			UI.Answer(d =>
 			{
-				UI.Get<System.Windows.Forms.TextBox>(d, "pathTextBox").Text = Plain(100, 80, "mark.png");
-				UI.Get<System.Windows.Forms.ComboBox>(d, "layoutComboBox").SelectedItem = layout;
-				UI.Get<System.Windows.Forms.ComboBox>(d, "hrAlignmentComboBox").SelectedItem = hr;
-				UI.Get<System.Windows.Forms.ComboBox>(d, "vrAlignmentComboBox").SelectedItem = vr;
-				UI.Get<System.Windows.Forms.NumericUpDown>(d, "wsNumericUpDown").Value = ws;
-				UI.Get<System.Windows.Forms.NumericUpDown>(d, "trNumericUpDown").Value = weight;
-				((System.Windows.Forms.Button)d.AcceptButton).PerformClick();
+				UI.Get<TextBox>(d, "pathTextBox").Text = Plain(100, 80, "mark.png");
+				UI.Get<ComboBox>(d, "layoutComboBox").SelectedItem = layout;
+				UI.Get<ComboBox>(d, "hrAlignmentComboBox").SelectedItem = hr;
+				UI.Get<ComboBox>(d, "vrAlignmentComboBox").SelectedItem = vr;
+				UI.Get<NumericUpDown>(d, "wsNumericUpDown").Value = ws;
+				UI.Get<NumericUpDown>(d, "trNumericUpDown").Value = weight;
+				((Button)d.AcceptButton).PerformClick();
 			});
 			UI.Click(form, "Operations", "Mixing Method");
 		}
@@ -46,12 +57,9 @@ namespace WatermarkInjector.Tests
 		[Fact]
 		public void MixingMethodBlendsTheWatermarkWithItsWeight()
 		{
+			CancelLeavesThePicture("Mixing Method");
 			using (MainForm form = UI.Open(Plain(320, 240, "plain.png")))
 			{
-				UI.Answer(d => ((System.Windows.Forms.Button)d.CancelButton).PerformClick());
-				UI.Click(form, "Operations", "Mixing Method");
-				Assert.Equal(Grey.ToArgb(), UI.Picture(form).GetPixel(160, 120).ToArgb());
-
 				Mix(form, "Center", "Middle", "Center", 0.5m, 0.3m);
 				// 70% of the container and 30% of the watermark's red half.
 				Assert.Equal(Color.FromArgb(146, 70, 70).ToArgb(), UI.Picture(form).GetPixel(100, 100).ToArgb());
@@ -95,14 +103,14 @@ namespace WatermarkInjector.Tests
 			{
 				UI.Answer(d =>
 				{
-					UI.Get<System.Windows.Forms.TextBox>(d, "textTextBox").Text = "WM";
-					UI.Get<System.Windows.Forms.ComboBox>(d, "hrAlignmentComboBox").SelectedItem = hr;
-					UI.Get<System.Windows.Forms.ComboBox>(d, "vrAlignmentComboBox").SelectedItem = vr;
-					UI.Get<System.Windows.Forms.NumericUpDown>(d, "hwsNumericUpDown").Value = size;
-					UI.Get<System.Windows.Forms.NumericUpDown>(d, "vwsNumericUpDown").Value = size;
-					UI.Get<System.Windows.Forms.CheckBox>(d, "borderCheckBox").Checked = border;
-					UI.Get<System.Windows.Forms.NumericUpDown>(d, "trNumericUpDown").Value = 0;
-					((System.Windows.Forms.Button)d.AcceptButton).PerformClick();
+					UI.Get<TextBox>(d, "textTextBox").Text = "WM";
+					UI.Get<ComboBox>(d, "hrAlignmentComboBox").SelectedItem = hr;
+					UI.Get<ComboBox>(d, "vrAlignmentComboBox").SelectedItem = vr;
+					UI.Get<NumericUpDown>(d, "hwsNumericUpDown").Value = size;
+					UI.Get<NumericUpDown>(d, "vwsNumericUpDown").Value = size;
+					UI.Get<CheckBox>(d, "borderCheckBox").Checked = border;
+					UI.Get<NumericUpDown>(d, "trNumericUpDown").Value = 0;
+					((Button)d.AcceptButton).PerformClick();
 				});
 				UI.Click(form, "Operations", "Add Text");
 				return new Bitmap(UI.Picture(form));
@@ -112,12 +120,7 @@ namespace WatermarkInjector.Tests
 		[Fact]
 		public void AddTextDrawsTheTextInTheAlignedRegion()
 		{
-			using (MainForm form = UI.Open(Plain(120, 90, "plain.png")))
-			{
-				UI.Answer(d => ((System.Windows.Forms.Button)d.CancelButton).PerformClick());
-				UI.Click(form, "Operations", "Add Text");
-				Assert.Equal(Grey.ToArgb(), UI.Picture(form).GetPixel(90, 70).ToArgb());
-			}
+			CancelLeavesThePicture("Add Text");
 			// The default text colour is black, drawn over none of the container (weight 0).
 			Bitmap picture = AddText("Right", "Lower", 0.5m, false);
 			Rectangle region = new Rectangle(60, 45, 60, 45);

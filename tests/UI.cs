@@ -34,23 +34,32 @@ namespace WatermarkInjector.Tests
 				item = items.OfType<ToolStripMenuItem>().Single(i => i.Text == text);
 				items = item.DropDownItems;
 			}
+			int unanswered = 0;
 			using (Timer timer = new Timer())
 			{
 				timer.Interval = 50;
-				timer.Tick += Poll;
+				timer.Tick += delegate
+				{
+					// A dialog component shows the same form each time it is opened.
+					answered.RemoveWhere(f => !f.Visible);
+					Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && !answered.Contains(f));
+					if (modal == null)
+						return;
+					answered.Add(modal);
+					if (answers.Count > 0)
+						answers.Dequeue()(modal);
+					else
+					{
+						// Closed so that the run goes on, and the click fails below.
+						unanswered++;
+						modal.DialogResult = DialogResult.Cancel;
+					}
+				};
 				timer.Start();
 				item.PerformClick();
 			}
 			Assert.Empty(answers);
-		}
-
-		static void Poll(object sender, EventArgs e)
-		{
-			Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && !answered.Contains(f));
-			if (modal == null || answers.Count == 0)
-				return;
-			answered.Add(modal);
-			answers.Dequeue()(modal);
+			Assert.Equal(0, unanswered);
 		}
 
 		// Types the path into a file dialog's name box and presses its Open or Save button.

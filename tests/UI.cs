@@ -58,7 +58,9 @@ namespace WatermarkInjector.Tests
 				timer.Start();
 				item.PerformClick();
 			}
-			Assert.Empty(answers);
+			int unused = answers.Count;
+			answers.Clear();
+			Assert.Equal(0, unused);
 			Assert.Equal(0, unanswered);
 		}
 

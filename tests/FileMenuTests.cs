@@ -8,9 +8,9 @@ namespace WatermarkInjector.Tests
 {
 	public class FileMenuTests
 	{
-		public static string Container(int width, int height, string name = "container.png")
+		public static string Container(int width, int height)
 		{
-			string path = Path.Combine(Path.GetTempPath(), "wmi-" + name);
+			string path = Path.Combine(Path.GetTempPath(), "wmi-container.png");
 			using (Bitmap bmp = new Bitmap(width, height))
 			{
 				for (int x = 0; x < width; x++)

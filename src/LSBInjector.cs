@@ -54,7 +54,7 @@ namespace WatermarkInjector
             // Three bits fit in each pixel, so this is the byte capacity plus one, e.g. 100x100
             // with LSBnum 1 gives 3751. The product is computed in int.
             int filesize = 3 * LSBnum * bmp.Width * bmp.Height / 8 + 1;
-            FileStream fs = new FileStream(srcfile, FileMode.Open);
+            FileStream fs = new FileStream(srcfile, FileMode.Open, FileAccess.Read);
             long len = (filesize < fs.Length) ? filesize : fs.Length;
             BinaryReader br = new BinaryReader(fs);
             byte[] data = br.ReadBytes((int)len);
@@ -91,7 +91,7 @@ namespace WatermarkInjector
         {
             // This must match Inject so that the same prefix of the file is compared.
             int filesize = 3 * LSBnum * bmp.Width * bmp.Height / 8 + 1;
-            FileStream fs = new FileStream(srcfile, FileMode.Open);
+            FileStream fs = new FileStream(srcfile, FileMode.Open, FileAccess.Read);
             long len = (filesize < fs.Length) ? filesize : fs.Length;
             BinaryReader br = new BinaryReader(fs);
             byte[] data = br.ReadBytes((int)len);

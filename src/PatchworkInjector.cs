@@ -53,7 +53,7 @@ namespace WatermarkInjector
             byte[] rnd = new byte[10000];
             int dbr = 5;
             
-            FileStream fs = new FileStream(srcfile, FileMode.Open);
+            FileStream fs = new FileStream(srcfile, FileMode.Open, FileAccess.Read);
             BinaryReader br = new BinaryReader(fs);
             byte[] data = br.ReadBytes((int)fs.Length);
 
@@ -85,7 +85,7 @@ namespace WatermarkInjector
         {
             byte[] rnd = new byte[10000];
 
-            FileStream fs = new FileStream(srcfile, FileMode.Open);
+            FileStream fs = new FileStream(srcfile, FileMode.Open, FileAccess.Read);
             BinaryReader br = new BinaryReader(fs);
             byte[] data = br.ReadBytes((int)fs.Length);
 

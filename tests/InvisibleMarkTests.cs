@@ -41,9 +41,12 @@ namespace WatermarkInjector.Tests
 		public void LsbMarkIsAssuredWithItsKeyOnly()
 		{
 			UI.Messages.Clear();
-			using (MainForm form = Injected("LSB Method", Key(1), Path.Combine(Path.GetTempPath(), "wmi-lsb.png")))
+			string key = Key(1);
+			// Another program reading the key file must not stop the key from being read.
+			using (File.OpenRead(key))
+			using (MainForm form = Injected("LSB Method", key, Path.Combine(Path.GetTempPath(), "wmi-lsb.png")))
 			{
-				Run(form, "LSB Method", "Assure", Key(1));
+				Run(form, "LSB Method", "Assure", key);
 				// Another key differs in about half its bits, as a compressed picture does.
 				Run(form, "LSB Method", "Assure", Key(2), 2);
 			}
@@ -65,9 +68,11 @@ namespace WatermarkInjector.Tests
 		public void PatchworkMarkIsAssuredWithItsKeyOnly()
 		{
 			UI.Messages.Clear();
-			using (MainForm form = Injected("Patchwork Method", Key(1), Path.Combine(Path.GetTempPath(), "wmi-patchwork.png")))
+			string key = Key(1);
+			using (File.OpenRead(key))
+			using (MainForm form = Injected("Patchwork Method", key, Path.Combine(Path.GetTempPath(), "wmi-patchwork.png")))
 			{
-				Run(form, "Patchwork Method", "Assure", Key(1));
+				Run(form, "Patchwork Method", "Assure", key);
 				Run(form, "Patchwork Method", "Assure", Key(2));
 			}
 			using (MainForm form = UI.Open(FileMenuTests.Container(120, 90)))

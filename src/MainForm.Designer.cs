@@ -194,7 +194,7 @@ namespace WatermarkInjector
 			// openFileDialog1
 			// 
 			this.openFileDialog1.FileName = "openFileDialog1";
-			this.openFileDialog1.Filter = "Images|*.jpg,*.bmp,*.png";
+			this.openFileDialog1.Filter = "Images|*.jpg;*.bmp;*.png";
 			// 
 			// statusStrip1
 			// 

@@ -58,6 +58,8 @@ namespace WatermarkInjector
             long len = (filesize < fs.Length) ? filesize : fs.Length;
             BinaryReader br = new BinaryReader(fs);
             byte[] data = br.ReadBytes((int)len);
+            br.Close();
+            fs.Close();
             BitArray bits = new BitArray(data);
 
             int i = 0;
@@ -79,9 +81,6 @@ namespace WatermarkInjector
                     i += 3;
                 }
             }
-
-            br.Close();
-            fs.Close();
 
             return (Bitmap)bmp.Clone();
         }

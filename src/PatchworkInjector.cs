@@ -56,6 +56,8 @@ namespace WatermarkInjector
             FileStream fs = new FileStream(srcfile, FileMode.Open, FileAccess.Read);
             BinaryReader br = new BinaryReader(fs);
             byte[] data = br.ReadBytes((int)fs.Length);
+            br.Close();
+            fs.Close();
 
             // The file acts as the salt, so the same file always gives the same pixel pairs in
             // Inject and Assure.
@@ -74,9 +76,6 @@ namespace WatermarkInjector
                 bmp.SetPixel(x2, y2, ChangeBrightness(bmp.GetPixel(x2, y2), -dbr));
             }                       
 
-            br.Close();
-            fs.Close();
-
             return (Bitmap)bmp.Clone();
         }
 
@@ -88,6 +87,8 @@ namespace WatermarkInjector
             FileStream fs = new FileStream(srcfile, FileMode.Open, FileAccess.Read);
             BinaryReader br = new BinaryReader(fs);
             byte[] data = br.ReadBytes((int)fs.Length);
+            br.Close();
+            fs.Close();
 
             Rfc2898DeriveBytes rngCsp = new Rfc2898DeriveBytes("WMInjector", data, 1);            
             rnd = rngCsp.GetBytes(40000);
@@ -102,9 +103,6 @@ namespace WatermarkInjector
                 int y2 = (rnd[x + 6] * 256 + rnd[x + 7]) % bmp.Height;
                 mbr += (bmp.GetPixel(x1, y1).GetBrightness() - bmp.GetPixel(x2, y2).GetBrightness());
             }
-
-            br.Close();
-            fs.Close();
 
             // This is the sum of 5000 brightness differences, each between -1 and 1. A total above
             // 50 counts as marked.

@@ -30,6 +30,7 @@ namespace WatermarkInjector
 			    Image srcImage = Image.FromFile(openSrcDlg.FileName);
 			    LoadedBmp = new Bitmap(srcImage);
 			    CurBmp = new Bitmap(srcImage);
+			    srcImage.Dispose();
 			    
 			    string pathName = openSrcDlg.FileName;
 		    	pictureBox1.Load(pathName);
@@ -48,9 +49,9 @@ namespace WatermarkInjector
             double sourceHeight = currentBitmap.Height;
 
             double sourceAngle = (angle * System.Math.PI) / 180.0f;
-            double rotAngle = sourceAngle;
-            // Brings negative angles into [0, 2π) so the quadrant tests below cover every input;
-            // -90 becomes 3π/2.
+            double rotAngle = sourceAngle % (2 * Math.PI);
+            // The remainder and this loop bring every angle into [0, 2π) so the quadrant tests
+            // below cover every input; -90 becomes 3π/2 and 400 becomes 2π/9.
             while (rotAngle < 0)
             {
                 rotAngle += 2 * Math.PI;
@@ -150,9 +151,8 @@ namespace WatermarkInjector
 
                 }
 
-                // A clone is returned because the using block disposes only the Graphics.
-                // destBitmap itself stays undisposed.
-                return (Bitmap)destBitmap.Clone();
+                // The using block disposes only the Graphics, so destBitmap itself is returned.
+                return destBitmap;
             }
 
         }
@@ -198,6 +198,9 @@ namespace WatermarkInjector
 	            	{
 	            		fres.SetPixel(i,j,rbmp.GetPixel(i,j));
 	            	}
+	            rg.Dispose();
+	            brush.Dispose();
+	            rbmp.Dispose();
 	            
 	            
 
@@ -326,7 +329,9 @@ namespace WatermarkInjector
 		    		// The dialog's TR is the watermark's weight, so it is inverted here to become
 		    		// the container's weight. A dialog value of 0.3 leaves 70% of the container.
 		    		TR = 1-wmpar.TR;
+		    		if(WMBmp != null) WMBmp.Dispose();
 		    		WMBmp = new Bitmap(src);
+		    		src.Dispose();
 		    		switch(wmpar.LA)
 			    	{
 			    		case WMParameters.WMLayout.Center:

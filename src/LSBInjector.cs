@@ -131,11 +131,11 @@ namespace WatermarkInjector
 
             // A difference near 50% looks like noise, which is the usual sign that the LSBs were
             // lost to compression.
-            if (((float)diff / (float)bits.Length >= 0.4) && ((float)diff / (float)bits.Length <= 0.6))
+            if (((float)diff / bits.Length >= 0.4) && ((float)diff / bits.Length <= 0.6))
                 MessageBox.Show("For compressed format watermark assurance cannot be processed");
 
             // The picture counts as marked when at most 10% of the bits differ.
-            return ((float)diff / (float)bits.Length <= 0.1);
+            return ((float)diff / bits.Length <= 0.1);
         }
     }
 }

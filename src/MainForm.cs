@@ -99,7 +99,7 @@ namespace WatermarkInjector
                     Point[] destPoints = new Point[] 
                     {
                         new Point((int)s1, 0),             // destination for source corner 0 (0, 0)
-                        new Point((int)destWidth, (int)s0), // destination for source corner 1 (width, 0)
+                        new Point(destWidth, (int)s0), // destination for source corner 1 (width, 0)
                         new Point(0, (int)c1)              // destination for source corner 3 (0, height)
                     };
                     // 0, 0 -> s1, 0
@@ -112,7 +112,7 @@ namespace WatermarkInjector
                 {
                     Point[] destPoints = new Point[] 
                     {
-                        new Point((int)destWidth, (int)s0),  // destination for source corner 0 (0, 0)
+                        new Point(destWidth, (int)s0),  // destination for source corner 0 (0, 0)
                         new Point((int)c0, destHeight),   // destination for source corner 1 (width, 0)
                         new Point((int)s1, 0)               // destination for source corner 3 (0, height)
                     };
@@ -128,7 +128,7 @@ namespace WatermarkInjector
                     {
                         new Point((int)c0, destHeight),  // destination for source corner 0 (0, 0)
                         new Point(0, (int)c1),   // destination for source corner 1 (width, 0)
-                        new Point((int)destWidth, (int)s0)               // destination for source corner 3 (0, height)
+                        new Point(destWidth, (int)s0)               // destination for source corner 3 (0, height)
                     };
                     // 0, 0 -> c0, height 
                     // width, 0 -> 0, c1
@@ -217,7 +217,7 @@ namespace WatermarkInjector
 		    	{
 		    		case WMParameters.HrAlignment.Left:
 		    		{
-		    			I1 = (int)(0);
+		    			I1 = 0;
 		    			I2 = (int)(CurBmp.Width*txtpar.HWS-1.0);
 		    			break;
 		    		}
@@ -241,7 +241,7 @@ namespace WatermarkInjector
 		    	{
 		    		case WMParameters.VrAlignment.Upper:
 		    		{
-		    			J1 = (int)(0);
+		    			J1 = 0;
 		    			J2 = (int)(CurBmp.Height*txtpar.VWS-1.0);
 		    			break;
 		    		}
@@ -396,7 +396,7 @@ namespace WatermarkInjector
 					    	{
 					    		case WMParameters.HrAlignment.Left:
 					    		{
-					    			I1 = (int)(0);
+					    			I1 = 0;
 					    			I2 = (int)(CurBmp.Width*wmpar.WS-1.0);
 					    			break;
 					    		}
@@ -418,7 +418,7 @@ namespace WatermarkInjector
 					    	{
 					    		case WMParameters.VrAlignment.Upper:
 					    		{
-					    			J1 = (int)(0);
+					    			J1 = 0;
 					    			J2 = (int)(CurBmp.Height*wmpar.WS-1.0);
 					    			break;
 					    		}

@@ -80,12 +80,9 @@ namespace WatermarkInjector
 		        s1 = Math.Abs(Math.Cos(rotAngle)) * (sourceWidth);
 	        }
 
-            double destWidth_d = c0 + s1;
-            double destHeight_d = c1 + s0;
-
             // Rounded up so fractional extents still fit inside the bitmap.
-            int destWidth = (int)Math.Ceiling(destWidth_d);
-            int destHeight = (int)Math.Ceiling(destHeight_d);
+            int destWidth = (int)Math.Ceiling(c0 + s1);
+            int destHeight = (int)Math.Ceiling(c1 + s0);
 
             Bitmap destBitmap = new Bitmap(destWidth, destHeight);
 

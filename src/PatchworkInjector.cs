@@ -50,7 +50,6 @@ namespace WatermarkInjector
         //Inject watermark
         public Bitmap Inject()
         {
-            byte[] rnd = new byte[10000];
             int dbr = 5;
             
             FileStream fs = new FileStream(srcfile, FileMode.Open, FileAccess.Read);
@@ -64,7 +63,7 @@ namespace WatermarkInjector
             Rfc2898DeriveBytes rngCsp = new Rfc2898DeriveBytes("WMInjector", data, 1);
             // 40000 bytes give 5000 pairs of 8 bytes each; two bytes form each coordinate, reduced
             // modulo the image size.
-            rnd = rngCsp.GetBytes(40000);
+            byte[] rnd = rngCsp.GetBytes(40000);
             for (int x = 0; x <= rnd.Length - 8; x += 8)
             {
                 int x1 = (rnd[x] * 256 + rnd[x + 1]) % bmp.Width;
@@ -82,8 +81,6 @@ namespace WatermarkInjector
         //Check assurance
         public bool Assure()
         {
-            byte[] rnd = new byte[10000];
-
             FileStream fs = new FileStream(srcfile, FileMode.Open, FileAccess.Read);
             BinaryReader br = new BinaryReader(fs);
             byte[] data = br.ReadBytes((int)fs.Length);
@@ -91,8 +88,7 @@ namespace WatermarkInjector
             fs.Close();
 
             Rfc2898DeriveBytes rngCsp = new Rfc2898DeriveBytes("WMInjector", data, 1);            
-            rnd = rngCsp.GetBytes(40000);
-            int[] bytes = new int[10000];
+            byte[] rnd = rngCsp.GetBytes(40000);
             float mbr = 0;
 
             for (int x = 0; x <= rnd.Length - 8; x += 8)

@@ -17,11 +17,11 @@ namespace WatermarkInjector
         private int LSBnum;  //Number of LSB
 
 
-        public LSBInjector(Bitmap bmpInj, string filename, int q)
+        public LSBInjector(Bitmap bmpInj, string filename, int lsbCount)
         {
             bmp = bmpInj;
             srcfile = filename;
-            LSBnum = q;
+            LSBnum = lsbCount;
         }        
 
         //Change LSB

@@ -60,10 +60,10 @@ namespace WatermarkInjector
 
             // The file acts as the salt, so the same file always gives the same pixel pairs in
             // Inject and Assure.
-            Rfc2898DeriveBytes rngCsp = new Rfc2898DeriveBytes("WMInjector", data, 1);
+            Rfc2898DeriveBytes deriveBytes = new Rfc2898DeriveBytes("WMInjector", data, 1);
             // 40000 bytes give 5000 pairs of 8 bytes each; two bytes form each coordinate, reduced
             // modulo the image size.
-            byte[] rnd = rngCsp.GetBytes(40000);
+            byte[] rnd = deriveBytes.GetBytes(40000);
             for (int x = 0; x <= rnd.Length - 8; x += 8)
             {
                 int x1 = (rnd[x] * 256 + rnd[x + 1]) % bmp.Width;
@@ -87,8 +87,8 @@ namespace WatermarkInjector
             br.Close();
             fs.Close();
 
-            Rfc2898DeriveBytes rngCsp = new Rfc2898DeriveBytes("WMInjector", data, 1);            
-            byte[] rnd = rngCsp.GetBytes(40000);
+            Rfc2898DeriveBytes deriveBytes = new Rfc2898DeriveBytes("WMInjector", data, 1);            
+            byte[] rnd = deriveBytes.GetBytes(40000);
             float mbr = 0;
 
             for (int x = 0; x <= rnd.Length - 8; x += 8)
